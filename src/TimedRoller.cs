@@ -29,9 +29,8 @@ namespace Celeste.Mod.MusicProgressRoller
 
         private void OnAlarm()
         {
-            var value = Calc.Choose(Calc.Random, valueChoices);
             var session = SceneAs<Level>().Session;
-            session.Audio.Music.Progress = value;
+            session.Audio.Music.Progress = Calc.Choose(Calc.Random, valueChoices);
             // Setting Progress alone changes nothing audible; Apply pushes the session's audio
             // state to the playing music.
             session.Audio.Apply();
